@@ -7,7 +7,7 @@ using IKVM.Runtime;
 /// request does anything, every other event is ignored.
 /// </summary>
 sealed class Board
-    : java.lang.Object
+    : java.lang.Object, java.awt.@event.WindowListener
 {
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     internal Board() {
