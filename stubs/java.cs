@@ -18,7 +18,6 @@ namespace java.awt.@event
 
     public interface WindowListener
     {
-        void windowOpened(WindowEvent e);
         void windowClosing(WindowEvent e);
     }
 }
@@ -29,7 +28,6 @@ namespace java.awt
     {
         public void addWindowListener(@event.WindowListener l)
         {
-            Shown += (s, e) => l.windowOpened(new @event.WindowEvent());
             FormClosing += (s, e) => { e.Cancel = true; l.windowClosing(new @event.WindowEvent()); };
         }
 
